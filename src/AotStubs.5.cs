@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// go with them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The operator is the one UnityEngine.Object defines, and the example class in the method

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// and with them the instantiations they exist to create.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is never meant to run for a result. Its body only has to compile, so that the

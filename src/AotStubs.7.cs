@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operator and invoker it names.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each type gets the same three stubs in a fixed order: truth test, equality, then
