@@ -660,5 +660,16 @@ namespace Unity.VisualScripting.Generated.Aot
             var _x0 = invoker.Invoke(null, a, b);
             var x1 = invoker.Invoke(null);
         }
+
+        [Preserve]
+        public static void StarterAssets_UICanvasControllerInput_op_Inequality()
+        {
+            var a = default(UnityEngine.Object);
+            var b = default(UnityEngine.Object);
+            var x0 = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var _x0 = invoker.Invoke(null, a, b);
+            var x1 = invoker.Invoke(null);
+        }
     }
 }

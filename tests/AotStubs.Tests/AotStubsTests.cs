@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         [Theory]
         [InlineData("op_Implicit", 1, 211)]
         [InlineData("op_Equality", 2, 210)]
-        [InlineData("op_Inequality", 2, 209)]
+        [InlineData("op_Inequality", 2, 210)]
         public void EachStubNamesItsOperatorTheInvokerClosedOverItAndBothInvokes(string name, int operands, int count)
         {
             Assert.True(typeof(AotStubs).IsDefined(typeof(PreserveAttribute), false));
@@ -38,20 +38,29 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         }
 
         [Fact]
+        public void EveryTypeHasTheTruthTestEqualityAndInequalityStubsButTheStructWithOnlyItsOwnConversion()
+        {
+            var incomplete = Stubs.GroupBy(s => s.Stub.Name.Substring(0, s.Stub.Name.LastIndexOf("_op_")))
+                .Where(type => type.Key != "UnityEngine_RaycastHit2D" && type.Count() != 3)
+                .Select(type => type.Key);
+            Assert.Empty(incomplete);
+        }
+
+        [Fact]
         public void ReportPrintsALinePerPreservedStubThenTheCountPerOperator()
         {
             var output = new StringWriter();
             Report.Print(AssemblyPath, output);
             var lines = output.ToString().TrimEnd().Split(Environment.NewLine);
-            Assert.Equal(631, lines.Length);
+            Assert.Equal(632, lines.Length);
             Assert.Contains("UnityEngine_Canvas_op_Equality: UnityEngine.Object.op_Equality(Object, Object), "
                 + "new StaticFunctionInvoker<Object, Object, Boolean>(MethodInfo), "
                 + "Unity.VisualScripting.InvokerBase.Invoke(Object, Object, Object), Unity.VisualScripting.InvokerBase.Invoke(Object)", lines);
             Assert.Contains("UnityEngine_RaycastHit2D_op_Implicit: UnityEngine.RaycastHit2D.op_Implicit(RaycastHit2D), "
                 + "new StaticFunctionInvoker<RaycastHit2D, Boolean>(MethodInfo), "
                 + "Unity.VisualScripting.InvokerBase.Invoke(Object, Object), Unity.VisualScripting.InvokerBase.Invoke(Object)", lines);
-            Assert.Equal("630 stubs kept: UnityEngine.Object.op_Implicit 210, UnityEngine.Object.op_Equality 210, "
-                + "UnityEngine.Object.op_Inequality 209, UnityEngine.RaycastHit2D.op_Implicit 1", lines[^1]);
+            Assert.Equal("631 stubs kept: UnityEngine.Object.op_Implicit 210, UnityEngine.Object.op_Equality 210, "
+                + "UnityEngine.Object.op_Inequality 210, UnityEngine.RaycastHit2D.op_Implicit 1", lines[^1]);
         }
     }
 }
