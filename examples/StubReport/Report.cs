@@ -17,7 +17,7 @@ namespace StubReport
             {
                 output.WriteLine($"{stub.Name}: {string.Join(", ", members.Select(Describe))}");
             }
-            var operators = stubs.SelectMany(s => s.Members.Where(m => m.Name.StartsWith("op_")).Take(1))
+            var operators = stubs.Select(s => s.Members.First(m => m.Name.StartsWith("op_")))
                 .GroupBy(m => $"{TypeName(m.DeclaringType)}.{m.Name}")
                 .Select(g => $"{g.Key} {g.Count()}");
             output.WriteLine($"{stubs.Count} stubs kept: {string.Join(", ", operators)}");

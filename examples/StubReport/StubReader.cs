@@ -19,7 +19,7 @@ namespace StubReport
                 .ToList();
         }
 
-        public static bool IsPreserved(ICustomAttributeProvider member)
+        private static bool IsPreserved(ICustomAttributeProvider member)
         {
             return member.CustomAttributes.Any(a => a.AttributeType.FullName == "UnityEngine.Scripting.PreserveAttribute");
         }
