@@ -59,8 +59,8 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
             Assert.Contains("UnityEngine_RaycastHit2D_op_Implicit: UnityEngine.RaycastHit2D.op_Implicit(RaycastHit2D), "
                 + "new StaticFunctionInvoker<RaycastHit2D, Boolean>(MethodInfo), "
                 + "Unity.VisualScripting.InvokerBase.Invoke(Object, Object), Unity.VisualScripting.InvokerBase.Invoke(Object)", lines);
-            Assert.Equal("631 stubs kept: UnityEngine.Object.op_Implicit 210, UnityEngine.Object.op_Equality 210, "
-                + "UnityEngine.Object.op_Inequality 210, UnityEngine.RaycastHit2D.op_Implicit 1", lines[^1]);
+            Assert.Equal("631 stubs kept: UnityEngine.Object.op_Equality 210, UnityEngine.Object.op_Inequality 210, "
+                + "UnityEngine.Object.op_Implicit 210, UnityEngine.RaycastHit2D.op_Implicit 1", lines[^1]);
         }
     }
 }
