@@ -20,49 +20,49 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterJoint_op_Implicit()
         {
             // The local is typed as Object, not CharacterJoint, because the joint inherits its
-            // truth test from Object. The cast binds to Object's operator, and every Object-typed
-            // stub in this class keeps that same operator.
-            Object _1 = default;
+            // truth test from Object. The conversion binds to Object's operator, and every
+            // Object-typed stub in this class keeps that same operator.
+            Object operand = default;
             // With default the value is null, and Object's truth test yields false for null or
             // destroyed objects. The result is never read; only the reference to the operator
             // matters.
-            bool _4 = (bool)_1;
+            bool result = operand;
             // The type arguments mirror the operator's signature, one Object in and a bool out, so
             // a graph invoking the truth test finds this instantiation already compiled.
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
             // Both Invoke overloads are referenced so each one is compiled ahead of time. The
             // default arguments only satisfy the signatures.
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CharacterJoint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
+            Object left = default;
+            Object right = default;
             // This binds to Object's overloaded equality rather than plain reference comparison.
             // That overload also treats a destroyed object as equal to null.
-            bool _4 = _1 == _2;
+            bool result = left == right;
             // Two Object parameters and a bool result match the binary operator. The equality and
             // inequality stubs rely on this same instantiation.
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
             // The argument-taking overload and the bare overload are both referenced, so both stay
             // compiled.
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CharacterJoint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
+            Object left = default;
+            Object right = default;
             // This is Object's overloaded inequality, the negation of its equality. A destroyed
             // object compared with null gives false here.
-            bool _4 = _1 != _2;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -71,32 +71,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Collider gets no operator of its own; it resolves to the Object operators, exactly
             // as the joints do.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Collider_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Collider_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -105,32 +105,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // ConfigurableJoint is kept with the same three operators as the other joints. Each
             // joint type has its own trio of stubs even though all of them bind to Object.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_ConfigurableJoint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_ConfigurableJoint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -139,128 +139,128 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // ConstantForce is a component and an Object, so the same Object truth test applies to
             // it.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_ConstantForce_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_ConstantForce_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_FixedJoint_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_FixedJoint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_FixedJoint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_HingeJoint_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_HingeJoint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_HingeJoint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Joint_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Joint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Joint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -269,32 +269,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // MeshCollider goes through Object's conversion just like the other colliders. The
             // same null-or-destroyed rule holds.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_MeshCollider_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_MeshCollider_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -303,32 +303,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // PhysicsMaterial is an asset rather than a component, but it still derives from
             // Object. Its truth test and comparisons follow the same rules.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_PhysicsMaterial_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_PhysicsMaterial_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -337,96 +337,96 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Rigidbody uses the Object-typed truth test as well, so a missing or destroyed body
             // reads as false.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Rigidbody_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Rigidbody_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SphereCollider_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SphereCollider_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SphereCollider_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SpringJoint_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SpringJoint_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_SpringJoint_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -437,12 +437,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // own conversion to bool rather than inheriting Object's. Since it is a value type, it
             // also gets its own invoker instantiation, separate from the Object-based ones used
             // elsewhere here.
-            UnityEngine.RaycastHit2D _1 = default;
+            UnityEngine.RaycastHit2D operand = default;
             // This binds to RaycastHit2D's conversion, which is true only when the hit struck a
             // collider. A default-initialized hit therefore reads as no hit.
-            bool _4 = (bool)_1;
+            bool result = operand;
             StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool> i = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
@@ -451,32 +451,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The 2D physics types derive from Object as the 3D ones do, so they keep the same
             // Object operators and the same invoker instantiations.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Rigidbody2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Rigidbody2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -485,32 +485,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Collider2D and each of its subclasses below get their own trio of stubs, all binding
             // to Object's operators.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Collider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_Collider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -519,128 +519,128 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // CustomCollider2D follows the same pattern: the local is typed as Object, not the
             // collider type.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CustomCollider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CustomCollider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CircleCollider2D_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CircleCollider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CircleCollider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CapsuleCollider2D_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CapsuleCollider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_CapsuleCollider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_EdgeCollider2D_op_Implicit()
         {
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_EdgeCollider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_EdgeCollider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
@@ -650,32 +650,32 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the last collider type kept. Every stub in this class follows the same
             // pattern: a typed local, the operator applied to it, and both Invoke overloads
             // referenced.
-            Object _1 = default;
-            bool _4 = (bool)_1;
+            Object operand = default;
+            bool result = operand;
             StaticFunctionInvoker<Object, bool> i = new StaticFunctionInvoker<Object, bool>(default);
-            i.Invoke(default, _1);
+            i.Invoke(default, operand);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_BoxCollider2D_op_Equality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 == _2;
+            Object left = default;
+            Object right = default;
+            bool result = left == right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve] 
         public static void UnityEngine_BoxCollider2D_op_Inequality()
         {
-            Object _1 = default;
-            Object _2 = default;
-            bool _4 = _1 != _2;
+            Object left = default;
+            Object right = default;
+            bool result = left != right;
             StaticFunctionInvoker<Object, Object, bool> i = new StaticFunctionInvoker<Object, Object, bool>(default);
-            i.Invoke(default, _1, _2);
+            i.Invoke(default, left, right);
             i.Invoke(default);
         }
     }
