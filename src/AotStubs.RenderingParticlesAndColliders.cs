@@ -24,12 +24,11 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     // The local is typed UnityEngine.Object rather than the type in the method name
 			     // because the bool conversion is declared on UnityEngine.Object. Typed as object,
-			     // the cast below would become an unboxing and would name nothing from the engine.
+			     // the assignment below would not compile, since object has no conversion to bool.
 			     UnityEngine.Object arg0=null;
-			     // The result is assigned to a local because a bare cast is not a valid C#
-			     // statement. The engine's bool conversion yields false for null and for destroyed
-			     // objects, so with arg0 null this is false.
-			     bool ctorReturn=  (bool) arg0;
+			     // Assigning it to a bool local calls the engine's bool conversion, which yields
+			     // false for null and for destroyed objects, so with arg0 null this is false.
+			     bool result = arg0;
 			// Naming the closed type StaticFunctionInvoker<UnityEngine.Object,bool> in compiled
 			// code lets the AOT compiler emit that instantiation ahead of time, because graphs
 			// reach the operator through it. The null constructor argument is there only so the
@@ -58,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			     // overloaded ==, not reference equality. Casting either side to object would
 			     // silently switch to a reference comparison and keep nothing. Two nulls compare
 			     // equal, so this is true.
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			// Two inputs and a bool result mirror the operator's signature. A mismatch here would
 			// instantiate a different generic type from the one graphs use.
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
@@ -78,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			     UnityEngine.Object arg1=null;
 			     // Bound to the engine's != for the same reason as ==. With two nulls this is
 			     // false.
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -94,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -106,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -118,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -133,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -145,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -157,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -173,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -185,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -197,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -211,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -223,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -235,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -249,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -261,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -273,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -287,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -299,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -311,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -326,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -338,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -350,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -364,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -376,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -388,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -402,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -414,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -426,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -441,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -453,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -465,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -479,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -491,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -503,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -519,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -531,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -543,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -557,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -569,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -581,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -595,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -607,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -619,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -633,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -645,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -657,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -671,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -683,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -695,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -709,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -721,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -733,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -748,7 +747,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
    			
 			     UnityEngine.Object arg0=null;
-			     bool ctorReturn=  (bool) arg0;
+			     bool result = arg0;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0);
 			inv.Invoke(null);
@@ -760,7 +759,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 == arg1;
+			     bool result = arg0 == arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
@@ -772,7 +771,7 @@ namespace Unity.VisualScripting.Generated.Aot
    			
 			     UnityEngine.Object arg0=null;
 			     UnityEngine.Object arg1=null;
-			     bool ctorReturn=  arg0 != arg1;
+			     bool result = arg0 != arg1;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			inv.Invoke(null,arg0,arg1);
 			inv.Invoke(null);
