@@ -24,11 +24,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // and both comparison operators are declared on UnityEngine.Object. This stub keeps
             // that one shared operator referenced under TrackAsset's name. Retyping the local to a
             // derived class would still bind to the same operator, so nothing would be gained.
-            UnityEngine.Object aotStub_0 = null;
+            UnityEngine.Object operand_0 = null;
             // The explicit cast makes the compiler emit a direct call to UnityEngine.Object's bool
-            // conversion. The operand is null, so the conversion yields false, and b_0 is never
+            // conversion. The operand is null, so the conversion yields false, and result_0 is never
             // read. The call has to appear in the code; its value does not matter.
-            var b_0 = (bool)aotStub_0;
+            var result_0 = (bool)operand_0;
             // The type arguments mirror the operator's shape: one UnityEngine.Object operand and a
             // bool result. If they no longer matched, the invoker would be built for some other
             // signature, and this operator would lose its reflection path in an ahead-of-time
@@ -37,7 +37,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Invoke is called twice, once with the operand written out and once with only the
             // target. This way both call shapes are referenced for this exact signature. Removing
             // either call removes the reference it provides.
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
@@ -49,18 +49,18 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
             // Both operands are null, so the comparison gives true. Null is enough here because
             // the stub has to reference the operator, not produce a meaningful result. Unity's
             // equality also treats a destroyed object as equal to null, so a direct call and a
             // reflective call must resolve to this same operator for the two paths to agree.
-            var b_0 = (aotStub_0 == aotStub_1);
+            var result_0 = (operand_0 == operand_1);
             // There are three type arguments: two UnityEngine.Object operands and a bool result.
             // The equality and inequality stubs share this shape, but each one keeps its own
             // invoker so that each operator has both a direct and a reflective reference.
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -70,14 +70,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
             // With two null operands this gives false, the mirror of the equality stub's true. The
             // inequality operator is a separate method, so it needs its own direct and reflective
             // reference. It is not covered by the equality stub.
-            var b_0 = (aotStub_0 != aotStub_1);
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -88,128 +88,128 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -220,64 +220,64 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -288,192 +288,192 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -484,32 +484,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelinePreferences_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void TimelinePreferences_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void TimelinePreferences_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -520,32 +520,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TimelineProjectSettings_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void TimelineProjectSettings_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void TimelineProjectSettings_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -556,32 +556,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -591,32 +591,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -627,32 +627,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
@@ -663,32 +663,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
-            UnityEngine.Object aotStub_0 = null;
-            var b_0 = (bool)aotStub_0;
+            UnityEngine.Object operand_0 = null;
+            var result_0 = (bool)operand_0;
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0);
+            m_0.Invoke(null, operand_0);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 == aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 == operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
         {
-            UnityEngine.Object aotStub_0 = null;
-            UnityEngine.Object aotStub_1 = null;
-            var b_0 = (aotStub_0 != aotStub_1);
+            UnityEngine.Object operand_0 = null;
+            UnityEngine.Object operand_1 = null;
+            var result_0 = (operand_0 != operand_1);
             var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            m_0.Invoke(null, aotStub_0, aotStub_1);
+            m_0.Invoke(null, operand_0, operand_1);
             m_0.Invoke(null);
         }
     }
