@@ -57,17 +57,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The implicit bool conversion is declared on UnityEngine.Object, so the stub for this
 			// derived type converts a UnityEngine.Object. Unity returns false for null and for a
 			// destroyed object, and true for a live one.
-			UnityEngine.Object thisArg = null;
+			UnityEngine.Object classArg0 = null;
 			// The cast is written out so the conversion operator is called explicitly. Its bool
 			// result goes to the discard because a bare cast is not a statement.
-			_ = (bool)(thisArg);
+			_ = (bool)classArg0;
 			// The invoker has one parameter and a bool result, which is the conversion's
 			// signature. It is a different closed generic type from the two-argument invoker used
 			// for == and !=, so it needs its own reference here.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// This is the one-argument Invoke overload for the conversion invoker. Like the
 			// comparison stubs, the call below references the overload with no extra arguments.
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -102,10 +102,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The header names ChatController, but the conversion called is UnityEngine.Object's.
 			// A ChatController that has been destroyed converts to false just like a null
 			// reference.
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -137,10 +137,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(DropdownSample)
 		[UnityEngine.Scripting.Preserve]
 		public static void DropdownSample_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -169,10 +169,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(EnvMapAnimator)
 		[UnityEngine.Scripting.Preserve]
 		public static void EnvMapAnimator_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -204,10 +204,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// TextMeshPro validators such as this one are checked with the same inherited
 			// operators. A validator field that was never assigned, or whose object was destroyed,
 			// converts to false.
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -239,10 +239,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.TMP_PhoneNumberValidator)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_PhoneNumberValidator_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -271,10 +271,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.TMP_TextEventHandler)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_TextEventHandler_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -306,10 +306,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The example benchmark components get the same three stubs as the other components:
 			// conversion to bool, equality and inequality. Each stub is kept separately because a
 			// node script can call any of them on its own.
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -340,10 +340,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.Benchmark01_UGUI)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -372,10 +372,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.Benchmark02)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_Benchmark02_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -404,10 +404,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.Benchmark03)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_Benchmark03_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -436,10 +436,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.Benchmark04)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_Benchmark04_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -468,13 +468,13 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.CameraController)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_CameraController_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			// The invoker is built with a null constructor argument. As elsewhere in this class,
 			// the object exists only so its generic type and Invoke overloads are referenced; it
 			// is not kept after the method returns.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -503,10 +503,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.ObjectSpin)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_ObjectSpin_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -535,10 +535,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.ShaderPropAnimator)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_ShaderPropAnimator_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -567,10 +567,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.SimpleScript)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_SimpleScript_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -599,10 +599,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.SkewTextExample)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_SkewTextExample_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -631,10 +631,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.TeleType)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_TeleType_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
@@ -663,10 +663,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		// op_Implicit(TMPro.Examples.TextConsoleSimulator)
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_TextConsoleSimulator_op_Implicit() {
-			UnityEngine.Object thisArg = null;
-			_ = (bool)(thisArg);
+			UnityEngine.Object classArg0 = null;
+			_ = (bool)classArg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, thisArg);
+			invoker.Invoke(null, classArg0);
 			invoker.Invoke(null);
 		}
 
