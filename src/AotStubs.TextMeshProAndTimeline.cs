@@ -44,11 +44,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This calls the overload that takes the operand, so its generic body is compiled for
 			// these type arguments. The first argument is null because the member is static and
 			// has no target instance.
-			var retbin0 = invoker0.Invoke(null/*Target*/,Input);
+			var invokeRet0 = invoker0.Invoke(null/*Target*/,Input);
 			// The second call uses the overload with no operand, so that path is compiled as well.
 			// Both overloads are referenced because either one may be reached at runtime. Leaving
 			// one out could leave that path without native code on AOT platforms.
-			var retbinDefault0 = invoker0.Invoke(null/*Target*/);
+			var targetOnlyRet0 = invoker0.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// The Preserve attribute is repeated on every method because marking the class alone does
@@ -69,10 +69,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The target is null because operators are static. The two operands are passed in
 			// declaration order, left then right.
-			var retbin1 = invoker1.Invoke(null/*Target*/,Lhs, Rhs);
+			var invokeRet1 = invoker1.Invoke(null/*Target*/,Lhs, Rhs);
 			// The no-operand overload is referenced here for the same reason as in the conversion
 			// stub: each entry point needs its own compiled body.
-			var retbinDefault1 = invoker1.Invoke(null/*Target*/);
+			var targetOnlyRet1 = invoker1.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
@@ -85,8 +85,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// follow the same rule as equality.
 			var ret2 = Lhs != Rhs;
 			var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin2 = invoker2.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault2 = invoker2.Invoke(null/*Target*/);
+			var invokeRet2 = invoker2.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet2 = invoker2.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// The same conversion, equality and inequality triple repeats for each listed type. Each
@@ -99,8 +99,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret3 = (bool)Input;
 			var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin3 = invoker3.Invoke(null/*Target*/,Input);
-			var retbinDefault3 = invoker3.Invoke(null/*Target*/);
+			var invokeRet3 = invoker3.Invoke(null/*Target*/,Input);
+			var targetOnlyRet3 = invoker3.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Equality()
@@ -109,8 +109,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret4 = Lhs == Rhs;
 			var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin4 = invoker4.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault4 = invoker4.Invoke(null/*Target*/);
+			var invokeRet4 = invoker4.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet4 = invoker4.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Inequality()
@@ -119,8 +119,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret5 = Lhs != Rhs;
 			var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin5 = invoker5.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault5 = invoker5.Invoke(null/*Target*/);
+			var invokeRet5 = invoker5.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet5 = invoker5.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// Font assets are assets rather than scene components, but they derive from
@@ -132,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret6 = (bool)Input;
 			var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin6 = invoker6.Invoke(null/*Target*/,Input);
-			var retbinDefault6 = invoker6.Invoke(null/*Target*/);
+			var invokeRet6 = invoker6.Invoke(null/*Target*/,Input);
+			var targetOnlyRet6 = invoker6.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Equality()
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret7 = Lhs == Rhs;
 			var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin7 = invoker7.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault7 = invoker7.Invoke(null/*Target*/);
+			var invokeRet7 = invoker7.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet7 = invoker7.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
@@ -152,8 +152,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret8 = Lhs != Rhs;
 			var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin8 = invoker8.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault8 = invoker8.Invoke(null/*Target*/);
+			var invokeRet8 = invoker8.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet8 = invoker8.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
@@ -161,8 +161,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret9 = (bool)Input;
 			var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin9 = invoker9.Invoke(null/*Target*/,Input);
-			var retbinDefault9 = invoker9.Invoke(null/*Target*/);
+			var invokeRet9 = invoker9.Invoke(null/*Target*/,Input);
+			var targetOnlyRet9 = invoker9.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret10 = Lhs == Rhs;
 			var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin10 = invoker10.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault10 = invoker10.Invoke(null/*Target*/);
+			var invokeRet10 = invoker10.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet10 = invoker10.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
@@ -181,8 +181,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret11 = Lhs != Rhs;
 			var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin11 = invoker11.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault11 = invoker11.Invoke(null/*Target*/);
+			var invokeRet11 = invoker11.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet11 = invoker11.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
@@ -190,8 +190,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret12 = (bool)Input;
 			var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin12 = invoker12.Invoke(null/*Target*/,Input);
-			var retbinDefault12 = invoker12.Invoke(null/*Target*/);
+			var invokeRet12 = invoker12.Invoke(null/*Target*/,Input);
+			var targetOnlyRet12 = invoker12.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
@@ -200,8 +200,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret13 = Lhs == Rhs;
 			var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin13 = invoker13.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault13 = invoker13.Invoke(null/*Target*/);
+			var invokeRet13 = invoker13.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet13 = invoker13.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
@@ -210,8 +210,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret14 = Lhs != Rhs;
 			var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin14 = invoker14.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault14 = invoker14.Invoke(null/*Target*/);
+			var invokeRet14 = invoker14.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet14 = invoker14.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// This type name is kept as listed. Its stub roots the same UnityEngine.Object operators
@@ -223,8 +223,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret15 = (bool)Input;
 			var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin15 = invoker15.Invoke(null/*Target*/,Input);
-			var retbinDefault15 = invoker15.Invoke(null/*Target*/);
+			var invokeRet15 = invoker15.Invoke(null/*Target*/,Input);
+			var targetOnlyRet15 = invoker15.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
@@ -233,8 +233,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret16 = Lhs == Rhs;
 			var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin16 = invoker16.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault16 = invoker16.Invoke(null/*Target*/);
+			var invokeRet16 = invoker16.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet16 = invoker16.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret17 = Lhs != Rhs;
 			var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin17 = invoker17.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault17 = invoker17.Invoke(null/*Target*/);
+			var invokeRet17 = invoker17.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet17 = invoker17.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
@@ -252,8 +252,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret18 = (bool)Input;
 			var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin18 = invoker18.Invoke(null/*Target*/,Input);
-			var retbinDefault18 = invoker18.Invoke(null/*Target*/);
+			var invokeRet18 = invoker18.Invoke(null/*Target*/,Input);
+			var targetOnlyRet18 = invoker18.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -262,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret19 = Lhs == Rhs;
 			var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin19 = invoker19.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault19 = invoker19.Invoke(null/*Target*/);
+			var invokeRet19 = invoker19.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet19 = invoker19.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -272,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret20 = Lhs != Rhs;
 			var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin20 = invoker20.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault20 = invoker20.Invoke(null/*Target*/);
+			var invokeRet20 = invoker20.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet20 = invoker20.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret21 = (bool)Input;
 			var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin21 = invoker21.Invoke(null/*Target*/,Input);
-			var retbinDefault21 = invoker21.Invoke(null/*Target*/);
+			var invokeRet21 = invoker21.Invoke(null/*Target*/,Input);
+			var targetOnlyRet21 = invoker21.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
@@ -291,8 +291,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret22 = Lhs == Rhs;
 			var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin22 = invoker22.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault22 = invoker22.Invoke(null/*Target*/);
+			var invokeRet22 = invoker22.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet22 = invoker22.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -301,8 +301,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret23 = Lhs != Rhs;
 			var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin23 = invoker23.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault23 = invoker23.Invoke(null/*Target*/);
+			var invokeRet23 = invoker23.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet23 = invoker23.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// Settings uses the same pattern as the other types. Only the method name changes, and the
@@ -314,8 +314,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret24 = (bool)Input;
 			var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin24 = invoker24.Invoke(null/*Target*/,Input);
-			var retbinDefault24 = invoker24.Invoke(null/*Target*/);
+			var invokeRet24 = invoker24.Invoke(null/*Target*/,Input);
+			var targetOnlyRet24 = invoker24.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Equality()
@@ -324,8 +324,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret25 = Lhs == Rhs;
 			var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin25 = invoker25.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault25 = invoker25.Invoke(null/*Target*/);
+			var invokeRet25 = invoker25.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet25 = invoker25.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality()
@@ -334,8 +334,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret26 = Lhs != Rhs;
 			var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin26 = invoker26.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault26 = invoker26.Invoke(null/*Target*/);
+			var invokeRet26 = invoker26.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet26 = invoker26.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
@@ -343,8 +343,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret27 = (bool)Input;
 			var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin27 = invoker27.Invoke(null/*Target*/,Input);
-			var retbinDefault27 = invoker27.Invoke(null/*Target*/);
+			var invokeRet27 = invoker27.Invoke(null/*Target*/,Input);
+			var targetOnlyRet27 = invoker27.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
@@ -353,8 +353,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret28 = Lhs == Rhs;
 			var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin28 = invoker28.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault28 = invoker28.Invoke(null/*Target*/);
+			var invokeRet28 = invoker28.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet28 = invoker28.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
@@ -363,8 +363,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret29 = Lhs != Rhs;
 			var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin29 = invoker29.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault29 = invoker29.Invoke(null/*Target*/);
+			var invokeRet29 = invoker29.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet29 = invoker29.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
@@ -372,8 +372,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret30 = (bool)Input;
 			var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin30 = invoker30.Invoke(null/*Target*/,Input);
-			var retbinDefault30 = invoker30.Invoke(null/*Target*/);
+			var invokeRet30 = invoker30.Invoke(null/*Target*/,Input);
+			var targetOnlyRet30 = invoker30.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
@@ -382,8 +382,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret31 = Lhs == Rhs;
 			var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin31 = invoker31.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault31 = invoker31.Invoke(null/*Target*/);
+			var invokeRet31 = invoker31.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet31 = invoker31.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
@@ -392,8 +392,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret32 = Lhs != Rhs;
 			var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin32 = invoker32.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault32 = invoker32.Invoke(null/*Target*/);
+			var invokeRet32 = invoker32.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet32 = invoker32.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
@@ -401,8 +401,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret33 = (bool)Input;
 			var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin33 = invoker33.Invoke(null/*Target*/,Input);
-			var retbinDefault33 = invoker33.Invoke(null/*Target*/);
+			var invokeRet33 = invoker33.Invoke(null/*Target*/,Input);
+			var targetOnlyRet33 = invoker33.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -411,8 +411,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret34 = Lhs == Rhs;
 			var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin34 = invoker34.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault34 = invoker34.Invoke(null/*Target*/);
+			var invokeRet34 = invoker34.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet34 = invoker34.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -421,8 +421,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret35 = Lhs != Rhs;
 			var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin35 = invoker35.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault35 = invoker35.Invoke(null/*Target*/);
+			var invokeRet35 = invoker35.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet35 = invoker35.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
@@ -430,8 +430,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret36 = (bool)Input;
 			var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin36 = invoker36.Invoke(null/*Target*/,Input);
-			var retbinDefault36 = invoker36.Invoke(null/*Target*/);
+			var invokeRet36 = invoker36.Invoke(null/*Target*/,Input);
+			var targetOnlyRet36 = invoker36.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality()
@@ -440,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret37 = Lhs == Rhs;
 			var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin37 = invoker37.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault37 = invoker37.Invoke(null/*Target*/);
+			var invokeRet37 = invoker37.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet37 = invoker37.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -450,8 +450,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret38 = Lhs != Rhs;
 			var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin38 = invoker38.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault38 = invoker38.Invoke(null/*Target*/);
+			var invokeRet38 = invoker38.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet38 = invoker38.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
@@ -459,8 +459,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret39 = (bool)Input;
 			var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin39 = invoker39.Invoke(null/*Target*/,Input);
-			var retbinDefault39 = invoker39.Invoke(null/*Target*/);
+			var invokeRet39 = invoker39.Invoke(null/*Target*/,Input);
+			var targetOnlyRet39 = invoker39.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Equality()
@@ -469,8 +469,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret40 = Lhs == Rhs;
 			var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin40 = invoker40.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault40 = invoker40.Invoke(null/*Target*/);
+			var invokeRet40 = invoker40.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet40 = invoker40.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Inequality()
@@ -479,8 +479,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret41 = Lhs != Rhs;
 			var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin41 = invoker41.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault41 = invoker41.Invoke(null/*Target*/);
+			var invokeRet41 = invoker41.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet41 = invoker41.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// The base text type gets its own stubs alongside its subclasses. The bound operators are
@@ -492,8 +492,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret42 = (bool)Input;
 			var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin42 = invoker42.Invoke(null/*Target*/,Input);
-			var retbinDefault42 = invoker42.Invoke(null/*Target*/);
+			var invokeRet42 = invoker42.Invoke(null/*Target*/,Input);
+			var targetOnlyRet42 = invoker42.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Equality()
@@ -502,8 +502,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret43 = Lhs == Rhs;
 			var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin43 = invoker43.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault43 = invoker43.Invoke(null/*Target*/);
+			var invokeRet43 = invoker43.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet43 = invoker43.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Inequality()
@@ -512,8 +512,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret44 = Lhs != Rhs;
 			var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin44 = invoker44.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault44 = invoker44.Invoke(null/*Target*/);
+			var invokeRet44 = invoker44.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet44 = invoker44.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// Timeline types follow here. They are in a different namespace, yet the operands are
@@ -525,8 +525,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret45 = (bool)Input;
 			var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin45 = invoker45.Invoke(null/*Target*/,Input);
-			var retbinDefault45 = invoker45.Invoke(null/*Target*/);
+			var invokeRet45 = invoker45.Invoke(null/*Target*/,Input);
+			var targetOnlyRet45 = invoker45.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
@@ -535,8 +535,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret46 = Lhs == Rhs;
 			var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin46 = invoker46.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault46 = invoker46.Invoke(null/*Target*/);
+			var invokeRet46 = invoker46.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet46 = invoker46.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
@@ -545,8 +545,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret47 = Lhs != Rhs;
 			var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin47 = invoker47.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault47 = invoker47.Invoke(null/*Target*/);
+			var invokeRet47 = invoker47.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet47 = invoker47.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// Playable assets are handled the same way as tracks: one conversion stub, one equality
@@ -558,8 +558,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret48 = (bool)Input;
 			var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin48 = invoker48.Invoke(null/*Target*/,Input);
-			var retbinDefault48 = invoker48.Invoke(null/*Target*/);
+			var invokeRet48 = invoker48.Invoke(null/*Target*/,Input);
+			var targetOnlyRet48 = invoker48.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
@@ -568,8 +568,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret49 = Lhs == Rhs;
 			var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin49 = invoker49.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault49 = invoker49.Invoke(null/*Target*/);
+			var invokeRet49 = invoker49.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet49 = invoker49.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
@@ -578,8 +578,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret50 = Lhs != Rhs;
 			var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin50 = invoker50.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault50 = invoker50.Invoke(null/*Target*/);
+			var invokeRet50 = invoker50.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet50 = invoker50.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
@@ -587,8 +587,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret51 = (bool)Input;
 			var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin51 = invoker51.Invoke(null/*Target*/,Input);
-			var retbinDefault51 = invoker51.Invoke(null/*Target*/);
+			var invokeRet51 = invoker51.Invoke(null/*Target*/,Input);
+			var targetOnlyRet51 = invoker51.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
@@ -597,8 +597,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret52 = Lhs == Rhs;
 			var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin52 = invoker52.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault52 = invoker52.Invoke(null/*Target*/);
+			var invokeRet52 = invoker52.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet52 = invoker52.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
@@ -607,8 +607,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret53 = Lhs != Rhs;
 			var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin53 = invoker53.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault53 = invoker53.Invoke(null/*Target*/);
+			var invokeRet53 = invoker53.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet53 = invoker53.Invoke(null/*Target*/);
 		}
 		/// <summary>
 		/// The timeline asset is the last entry. Adding another type means adding all three stubs
@@ -621,8 +621,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Input = null;
 			var ret54 = (bool)Input;
 			var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			var retbin54 = invoker54.Invoke(null/*Target*/,Input);
-			var retbinDefault54 = invoker54.Invoke(null/*Target*/);
+			var invokeRet54 = invoker54.Invoke(null/*Target*/,Input);
+			var targetOnlyRet54 = invoker54.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
@@ -631,8 +631,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret55 = Lhs == Rhs;
 			var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin55 = invoker55.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault55 = invoker55.Invoke(null/*Target*/);
+			var invokeRet55 = invoker55.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet55 = invoker55.Invoke(null/*Target*/);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
@@ -641,8 +641,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Rhs = null;
 			var ret56 = Lhs != Rhs;
 			var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			var retbin56 = invoker56.Invoke(null/*Target*/,Lhs, Rhs);
-			var retbinDefault56 = invoker56.Invoke(null/*Target*/);
+			var invokeRet56 = invoker56.Invoke(null/*Target*/,Lhs, Rhs);
+			var targetOnlyRet56 = invoker56.Invoke(null/*Target*/);
 		}
 	}
 }
